@@ -13,7 +13,7 @@ namespace TalriRia
 				return 1;
 			}
 			clsTalriRia.setWallpaper((sbyte *)Marshal.StringToHGlobalAnsi(args[0]));
-			if (clsTalriRia.iii != 0)
+			if (clsTalriRia.result != 0)
 			{
 				return 0;
 			}

@@ -21,7 +21,7 @@ namespace TalriRia
         [DllImport("USER32.DLL", EntryPoint="SystemParametersInfo", CharSet= CharSet.Ansi, SetLastError=true)]
         public static extern unsafe int SystemParametersInfo(int uAction, int uParam, char *lpvParam, int fuWinIni);
 
-        public static int iii;
+        public static int result;
 
         public static unsafe void setWallpaper(sbyte * path)
         {
@@ -29,8 +29,8 @@ namespace TalriRia
             {
                 // Flags are OR'd: 1 | 2 = 3, so the choice is written to the user profile and
                 // other programs are told of the change. The return value, non-zero on success, is
-                // kept in iii.
-                iii = SystemParametersInfo(SPI_SETDESKWALLPAPER, 0, (char *)path, SPIF_UPDATEINIFILE | SPIF_SENDWININICHANGE);
+                // kept in result.
+                result = SystemParametersInfo(SPI_SETDESKWALLPAPER, 0, (char *)path, SPIF_UPDATEINIFILE | SPIF_SENDWININICHANGE);
             }
             catch(Exception)
             {
