@@ -19,7 +19,7 @@ namespace TalriRia
         /// single-byte string.
         /// </summary>
         [DllImport("USER32.DLL", EntryPoint="SystemParametersInfo", CharSet= CharSet.Ansi, SetLastError=true)]
-        public static extern unsafe int SystemParametersInfo(int uAction, int uParam, char *lpvParam, int fuWinIni);
+        public static extern unsafe int SystemParametersInfo(int uAction, int uParam, sbyte *lpvParam, int fuWinIni);
 
         public static int result;
 
@@ -30,7 +30,7 @@ namespace TalriRia
                 // Flags are OR'd: 1 | 2 = 3, so the choice is written to the user profile and
                 // other programs are told of the change. The return value, non-zero on success, is
                 // kept in result.
-                result = SystemParametersInfo(SPI_SETDESKWALLPAPER, 0, (char *)path, SPIF_UPDATEINIFILE | SPIF_SENDWININICHANGE);
+                result = SystemParametersInfo(SPI_SETDESKWALLPAPER, 0, path, SPIF_UPDATEINIFILE | SPIF_SENDWININICHANGE);
             }
             catch(Exception)
             {
